@@ -1102,7 +1102,7 @@ namespace PelveVel.Fentalor_Common {
             object[] results = this.Invoke("GetCompanyList", new object[] {
                         sessionid,
                         AllowAll});
-            return ((object)(results[0]));
+            return results[0];
         }
         
         public void GetCompanyListAsync(string sessionid, bool AllowAll) {
@@ -1130,7 +1130,7 @@ namespace PelveVel.Fentalor_Common {
             object[] results = this.Invoke("GetListShifts", new object[] {
                         sessionid,
                         AllowAll});
-            return ((object)(results[0]));
+            return results[0];
         }
         
         public void GetListShiftsAsync(string sessionid, bool AllowAll) {
@@ -1158,7 +1158,7 @@ namespace PelveVel.Fentalor_Common {
             object[] results = this.Invoke("GetPayRollPlanInfo", new object[] {
                         SessionId,
                         AllowAll});
-            return ((object)(results[0]));
+            return results[0];
         }
         
         public void GetPayRollPlanInfoAsync(string SessionId, bool AllowAll) {
@@ -1608,7 +1608,7 @@ namespace PelveVel.Fentalor_Common {
         public object Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((object)(this.results[0]));
+                return this.results[0];
             }
         }
     }
@@ -1631,7 +1631,7 @@ namespace PelveVel.Fentalor_Common {
         public object Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((object)(this.results[0]));
+                return this.results[0];
             }
         }
     }
@@ -1654,7 +1654,7 @@ namespace PelveVel.Fentalor_Common {
         public object Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((object)(this.results[0]));
+                return this.results[0];
             }
         }
     }
